@@ -489,7 +489,7 @@ namespace R_IO
             }
             // Scan_Tick picks register 5000 or 6000 from this combo's text. Without a selection
             // neither branch runs and the read reports a timeout.
-            boxModoVI.SelectedIndex = 0; //define modo tensão como padrao
+            boxModoVI.SelectedIndex = 1; //define modo tensão como padrao
 
             if (rioEntAnalog < 0)
             {

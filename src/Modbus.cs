@@ -309,7 +309,9 @@ namespace R_IO
                     }
                 }
 
-                port.Read(frame, 0, count); 
+                // Mono's SerialPort.Read waits for a byte even when none is asked for, so a
+                // zero-byte read after a timeout would never return.
+                if (count > 0) port.Read(frame, 0, count); 
             }
             catch
             {
