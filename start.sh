@@ -16,7 +16,7 @@ mkdir -p stubs/build
 socat pty,raw,echo=0,link=/dev/ttyUSB90 pty,raw,echo=0,link=stubs/build/unit &
 socat=$!
 trap 'kill $socat ${device:-} 2>/dev/null || true' EXIT
-while [ ! -e stubs/build/unit ] || [ ! -e /dev/ttyUSB90 ]; do sleep 0.1; done
+while [ ! -e stubs/build/unit ] || [ ! -e /dev/ttyUSB90 ]; do kill -0 $socat; sleep 0.1; done
 exec 3<&0
 python3 stubs/rio_device.py stubs/build/unit "$@" <&3 &
 device=$!

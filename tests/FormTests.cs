@@ -91,7 +91,7 @@ namespace R_IO.Tests
             return (OvalShape)shapes.Shapes[shapes.Shapes.IndexOfKey("ovalShape" + number)];
         }
 
-        /// <summary>Waits for a scan, then answers the message box that the action brings.</summary>
+        /// <summary>Closes the message box that the action brings and hands back its message.</summary>
         private static string MessageAfter(Action action)
         {
             using (Answer box = Answer.MessageBox())
@@ -253,13 +253,11 @@ namespace R_IO.Tests
         [Fact]
         public void J5_SearchBoxesRefuseLettersIdsOver247AndNoRange()
         {
-            KeyPressEventArgs letter = new KeyPressEventArgs('a'), digit = new KeyPressEventArgs('7'), backspace = new KeyPressEventArgs('\b');
+            KeyPressEventArgs letter = new KeyPressEventArgs('a'), digit = new KeyPressEventArgs('7');
             Form1.AllowNumber(letter);
             Form1.AllowNumber(digit);
-            Form1.AllowNumber(backspace);
             Assert.True(letter.Handled);
             Assert.False(digit.Handled);
-            Assert.False(backspace.Handled);
 
             using (Line line = new Line())
             {

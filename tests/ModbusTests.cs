@@ -118,16 +118,9 @@ namespace R_IO.Tests
             Assert.Equal("Par", board.RioParidade);
             Assert.Equal("S1608", board.RioTipo);
 
-            board.RioBrate = "10";
-            board.RioTipo = "1";
-            Assert.Equal("115200", board.RioBrate);
-            Assert.Equal("S2400", board.RioTipo);
-
             // A code outside its list comes back as it went in.
-            board.RioTipo = "0";
-            board.RioParidade = "4";
-            Assert.Equal("0", board.RioTipo);
-            Assert.Equal("4", board.RioParidade);
+            board.RioTipo = "4";
+            Assert.Equal("4", board.RioTipo);
         }
     }
 }

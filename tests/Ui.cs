@@ -31,6 +31,7 @@ namespace R_IO.Tests
                     error = ExceptionDispatchInfo.Capture(e);
                 }
             });
+            thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             Assert.True(thread.Join(TimeSpan.FromSeconds(60)), "the window thread hung");
