@@ -30,7 +30,9 @@ namespace R_IO
         private int rioEnt=-1;
         private int rioSaidas=-1;
         private int rioEntAnalog=-1;
-        private Boolean scanned;
+        // True whenever no scan pass is running, the first pass included, so a worker started
+        // before it does not wait forever.
+        private Boolean scanned = true;
 
         private Thread waitscan;
        
@@ -198,7 +200,7 @@ namespace R_IO
                
                 tbox.Text="<ID>";
             }
-            else if(tbox.Text.IndexOfAny(c)==-1 && int.Parse(tbox.Text)>247) 
+            else if(tbox.Text.IndexOfAny(c)==-1 && (int.Parse(tbox.Text)>247 || int.Parse(tbox.Text)<1)) 
             {
                 MessageBox.Show("O valor do endereço da unidade deve ser de 1 a 247","Erro");
                 tbox.Text = "<ID>";
@@ -212,6 +214,7 @@ namespace R_IO
                 int ok = 0;
 
                 flowLayoutPanel.Controls.Clear();
+                foreach (RIO ctrl in rioList) ctrl.Dispose();
                  lbConectadoA.Text = "";
                 ClearRio();
                 telaEntradaVisible();
@@ -712,13 +715,12 @@ namespace R_IO
 
         private void btSaidas_Click(object sender, EventArgs e)
         {
-            // The thread waits on scanned before writing, so the coil write does not overlap a
-            // poll.
+            // The thread waits on scanned before writing and restarts the scan when done, so the
+            // coil write does not overlap a poll.
             Stop_Scan();
             waitscan = new Thread(SaidasWait);
             waitscan.Start(sender);
             Application.DoEvents();
-            Restart_Scan();  
         }
 
         private void SaidasWait(object sender)
@@ -735,8 +737,10 @@ namespace R_IO
                 saidas(true, (byte.Parse(numsaida)));//inverte a saida
             }
             else saidas(false, (byte.Parse(numsaida)));//inverte a saida
-
-
+            this.Invoke((EventHandler)((object f, EventArgs g) =>
+            {
+            Restart_Scan();
+            }));
         }
 
         private void saidas(bool Valor, byte add)
@@ -763,7 +767,6 @@ namespace R_IO
 
             //zera contador para poder tentar escrever novamente config e espera  comando mandado para continuar codigo
             Application.DoEvents();
-            Restart_Scan();
             btAtualizaEntrada.Enabled = false;       
         }
 
@@ -778,6 +781,10 @@ namespace R_IO
             //Realiza Escrita
             int okconf1 = modbus.WriteSingleRegister(rioSlaveID, 1003, (ushort)valor); //escreve a config dos contadores
             int okconf2 = modbus.WriteSingleRegister(rioSlaveID, 1004, (ushort)(valor>>16)); //escreve a config dos contadores
+            this.Invoke((EventHandler)((object f, EventArgs g) =>
+            {
+            Restart_Scan();
+            }));
             if (okconf1 > 0 && okconf2>0) MessageBox.Show("Configurações atualizadas");
             else MessageBox.Show("Timeout!", "Erro");
 
@@ -840,7 +847,7 @@ namespace R_IO
              Messagebox.DefaultValue = defaultValue;
              Messagebox.ShowDialog();
              string retorno = Messagebox.InputResponse;
-             Messagebox.Close();
+             Messagebox.Dispose();
              return retorno;
         }
 
@@ -1000,7 +1007,6 @@ namespace R_IO
                     waitscan = new Thread(ScanConfigCont);
                     waitscan.Start();
                     Application.DoEvents();
-                    Restart_Scan();                   
                     // Called on the UI thread here. Its Invoke calls then run inline.
                     AtualizatBoxCountEnabled();
                 }
@@ -1026,10 +1032,11 @@ namespace R_IO
             else Timeout();
             // Setting Checked in AtualizaConfig raises checkBox1_CheckedChanged, which enables the
             // update button. It is disabled again here so that loading the unit's own settings
-            // does not count as a user change.
+            // does not count as a user change. The scan stopped for this read starts again here.
             btAtualizaEntrada.Invoke((EventHandler)((object f, EventArgs g) =>
             {
                 btAtualizaEntrada.Enabled = false;
+                Restart_Scan();
             }));
         }
 
@@ -1072,6 +1079,7 @@ namespace R_IO
                 if (apagar)
                 {
                     flowLayoutPanel.Controls.Clear();
+                    foreach (RIO ctrl in rioList) ctrl.Dispose();
                     lbConectadoA.Text = "";
                     ClearRio();
                     telaEntradaVisible();
@@ -1247,13 +1255,13 @@ namespace R_IO
                     if (cb.Checked)
                     {
                         int id = int.Parse(cb.Name.Substring(cb.Name.IndexOf("x") + 1));
-                        // Bit id-1 marks an input as counter. For example, checkBox1 and
-                        // checkBox10 checked give 0x201, so 1003 gets 0x0201 and 1004 gets 0.
-                        result = result | (1 << (id - 1));
-                        // checkBox25 is the select-all box, so it is kept out of the counter list
-                        // and its label is left alone.
+                        // checkBox25 is the select-all box, so it is kept out of the counter bits
+                        // and list, and its label is left alone.
                         if (id < 25)
                         {
+                            // Bit id-1 marks an input as counter. For example, checkBox1 and
+                            // checkBox10 checked give 0x201, so 1003 gets 0x0201 and 1004 gets 0.
+                            result = result | (1 << (id - 1));
                             conta[posconta] = id;
                             posconta++;
                             cb.Invoke((EventHandler)((object f, EventArgs g) =>

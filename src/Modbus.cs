@@ -228,9 +228,8 @@ namespace R_IO
         }
 
         /// <summary>
-        /// The header length depends on the function: echo replies for functions 5 and 6 carry
-        /// address, function and a 2-byte address (4 bytes), while read replies carry address,
-        /// function and a byte count (3 bytes).
+        /// The header is address, function and one more byte: a read reply's byte count, the high
+        /// address byte of a function 5 or 6 echo, or an exception reply's code.
         /// </summary>
         private int Response(byte function)
         {
@@ -241,14 +240,7 @@ namespace R_IO
             byte[] frameEnd;
             byte[] calculatedChecksum;
 
-            if (function == ForceSingleCoil || function == PresetSingleRegister)
-            {
-                frameStart = Read(4);
-            }
-            else
-            {
-                frameStart = Read(3);
-            }
+            frameStart = Read(3);
 
             // The byte count is taken from the reply header, so a read of 10 coils returns a count
             // of 2 and 2 data bytes are read next.
@@ -315,6 +307,8 @@ namespace R_IO
             }
             catch
             {
+                // A closed port throws here; it is reported as a timeout, as nothing will arrive.
+                responseTimeout = true;
             }            
 
             return frame;
@@ -344,7 +338,8 @@ namespace R_IO
                 case ForceSingleCoil:
                 case PresetSingleRegister:
                     {
-                        bytesToRead = 2;
+                        // The rest of the echo: address low byte and the 2-byte value.
+                        bytesToRead = 3;
                         break;
                     }
             }

@@ -354,6 +354,9 @@ namespace R_IO.Tests
                         TextBox debounce = Find<TextBox>(form, "boxDeboucing");
                         Assert.Equal("O valor de deboucing deve ser de 11 a 120", MessageAfter(() => debounce.Text = "121"));
                         Assert.Equal("<Valor>", debounce.Text);
+                        TextBox id = Find<TextBox>(form, "boxID");
+                        Assert.Equal("O valor do endereço da unidade deve ser de 1 a 247", MessageAfter(() => id.Text = "0"));
+                        Assert.Equal("<ID>", id.Text);
 
                         Assert.Equal("Digite o valor desejado", MessageAfter(() => Click(form, "btAtualizaConfig")));
                     }
@@ -408,7 +411,13 @@ namespace R_IO.Tests
                         // Opening the tab again reads the unit's choice back.
                         Find<CheckBox>(form, "checkBox4").Checked = false;
                         SelectTab(form, "tabSaidas");
+                        // While the read waits on a slow unit, no poll goes out to time out.
+                        line.Pause();
                         SelectTab(form, "tabEntradas");
+                        Ui.Wait(1000);
+                        string status = Status(form, "stSearch");
+                        line.Resume();
+                        Assert.NotEqual("Timeout!", status);
                         Assert.True(Ui.Until(() => Find<CheckBox>(form, "checkBox4").Checked));
                         Assert.False(Find<CheckBox>(form, "checkBox5").Checked);
                     }
@@ -484,7 +493,13 @@ namespace R_IO.Tests
                     {
                         SelectTab(form, "tabSaidas");
                         Ui.Wait(600);
+                        // While the write waits on a slow unit, no poll goes out to time out.
+                        line.Pause();
                         Click(form, "btSaida3");
+                        Ui.Wait(1000);
+                        string status = Status(form, "stSearch");
+                        line.Resume();
+                        Assert.NotEqual("Timeout!", status);
                         Assert.True(Ui.Until(() => Oval(form, "shapeContainer2", 27).FillColor == Color.LimeGreen));
                         Assert.Equal(Color.White, Oval(form, "shapeContainer2", 26).FillColor);
 

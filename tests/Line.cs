@@ -48,6 +48,17 @@ namespace R_IO.Tests
             device.StandardInput.Flush();
         }
 
+        /// <summary>Holds the stand-in still, as a unit slow to answer, until Resume.</summary>
+        public void Pause()
+        {
+            Start("kill", "-STOP " + device.Id).WaitForExit();
+        }
+
+        public void Resume()
+        {
+            Start("kill", "-CONT " + device.Id).WaitForExit();
+        }
+
         private static Process Start(string program, string arguments)
         {
             return Process.Start(new ProcessStartInfo(program, arguments) { UseShellExecute = false, RedirectStandardInput = true });

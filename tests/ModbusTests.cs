@@ -66,13 +66,13 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void WriteEchoIsReadWithItsLongerHeader()
+        public void WriteEchoIsReadWhole()
         {
             int result = Exchange(m => m.WriteSingleCoil(1, 2, true), request => request, out byte[] heard, out byte[] data);
 
             Assert.Equal(WithCrc(1, 5, 0, 2, 0xFF, 0), heard);
             Assert.Equal(1, result);
-            Assert.Equal(new byte[] { 0xFF, 0 }, data);
+            Assert.Equal(new byte[] { 2, 0xFF, 0 }, data);
         }
 
         [Fact]
