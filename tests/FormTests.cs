@@ -111,6 +111,21 @@ namespace R_IO.Tests
             return MessageAfter(() => Click(form, "btAtualizaEntrada"));
         }
 
+        /// <summary>
+        /// Acts while the unit is held still for a second, as one slow to answer, and hands back
+        /// the search status from then. A poll sent while the action waits on the bus would time
+        /// out there.
+        /// </summary>
+        private static string StatusWithASlowUnit(Form form, Line line, Action action)
+        {
+            line.Pause();
+            action();
+            Ui.Wait(1000);
+            string status = Status(form, "stSearch");
+            line.Resume();
+            return status;
+        }
+
         private static void Pulse(Line line, string input)
         {
             line.Type(input + " 1");
@@ -411,13 +426,7 @@ namespace R_IO.Tests
                         // Opening the tab again reads the unit's choice back.
                         Find<CheckBox>(form, "checkBox4").Checked = false;
                         SelectTab(form, "tabSaidas");
-                        // While the read waits on a slow unit, no poll goes out to time out.
-                        line.Pause();
-                        SelectTab(form, "tabEntradas");
-                        Ui.Wait(1000);
-                        string status = Status(form, "stSearch");
-                        line.Resume();
-                        Assert.NotEqual("Timeout!", status);
+                        Assert.NotEqual("Timeout!", StatusWithASlowUnit(form, line, () => SelectTab(form, "tabEntradas")));
                         Assert.True(Ui.Until(() => Find<CheckBox>(form, "checkBox4").Checked));
                         Assert.False(Find<CheckBox>(form, "checkBox5").Checked);
                     }
@@ -493,13 +502,7 @@ namespace R_IO.Tests
                     {
                         SelectTab(form, "tabSaidas");
                         Ui.Wait(600);
-                        // While the write waits on a slow unit, no poll goes out to time out.
-                        line.Pause();
-                        Click(form, "btSaida3");
-                        Ui.Wait(1000);
-                        string status = Status(form, "stSearch");
-                        line.Resume();
-                        Assert.NotEqual("Timeout!", status);
+                        Assert.NotEqual("Timeout!", StatusWithASlowUnit(form, line, () => Click(form, "btSaida3")));
                         Assert.True(Ui.Until(() => Oval(form, "shapeContainer2", 27).FillColor == Color.LimeGreen));
                         Assert.Equal(Color.White, Oval(form, "shapeContainer2", 26).FillColor);
 
