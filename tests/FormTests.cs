@@ -102,7 +102,7 @@ namespace R_IO.Tests
             }
         }
 
-        /// <summary>Marks input 3 as a counter with its check box and "Atualizar" (J9).</summary>
+        /// <summary>Marks input 3 as a counter with its check box and "Atualizar".</summary>
         private static string MarkInput3AsCounter(Form form)
         {
             SelectTab(form, "tabEntradas");
@@ -134,7 +134,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J1_StartHidesEveryChannelAndShowsTheHints()
+        public void StartHidesEveryChannelAndShowsTheHints()
         {
             Ui.Run(() =>
             {
@@ -170,7 +170,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J2_SerialDialogClosesTheOpenPortAndKeepsWhatIsChosen()
+        public void SerialDialogClosesTheOpenPortAndKeepsWhatIsChosen()
         {
             using (Line line = new Line("1:S1608"))
             {
@@ -207,7 +207,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J3_HelpOpensAndCloses()
+        public void HelpOpensAndCloses()
         {
             Ui.Run(() =>
             {
@@ -222,7 +222,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J4_OpenAndCloseThePort()
+        public void OpenAndCloseThePort()
         {
             using (Line line = new Line())
             {
@@ -245,7 +245,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J5_SearchShowsABoardPerUnit()
+        public void SearchShowsABoardPerUnit()
         {
             using (Line line = new Line("1:S1608", "2:S2822", "3:S2400"))
             {
@@ -266,7 +266,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J5_SearchBoxesRefuseLettersIdsOver247AndNoRange()
+        public void SearchBoxesRefuseLettersIdsOver247AndNoRange()
         {
             KeyPressEventArgs letter = new KeyPressEventArgs('a'), digit = new KeyPressEventArgs('7');
             Form1.AllowNumber(letter);
@@ -292,7 +292,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J6_ConnectFillsTheConfigTabAndDisablesTheOtherBoards()
+        public void ConnectFillsTheConfigTabAndDisablesTheOtherBoards()
         {
             using (Line line = new Line("1:S1608", "2:S2822"))
             {
@@ -327,7 +327,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J7_ChangedSettingsReachTheUnitAndThePort()
+        public void ChangedSettingsReachTheUnitAndThePort()
         {
             using (Line line = new Line("1:S1608"))
             {
@@ -358,7 +358,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J7_BadValuesAreRefused()
+        public void BadValuesAreRefused()
         {
             using (Line line = new Line("1:S1608"))
             {
@@ -380,7 +380,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J8_AnInputLightsItsOval()
+        public void AnInputLightsItsOval()
         {
             using (Line line = new Line("1:S1608"))
             {
@@ -401,7 +401,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J9_ChosenCountersAreWrittenCountAndReadBack()
+        public void ChosenCountersAreWrittenCountAndReadBack()
         {
             using (Line line = new Line("1:S1608"))
             {
@@ -435,7 +435,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J10_ZeroAllCounters()
+        public void ZeroAllCounters()
         {
             using (Line line = new Line("1:S1608"))
             {
@@ -455,7 +455,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J11_SetOneCounterAndKeepItOnCancel()
+        public void SetOneCounterAndKeepItOnCancel()
         {
             using (Line line = new Line("1:S1608"))
             {
@@ -492,7 +492,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J12_AnOutputSwitchesOnAndOff()
+        public void AnOutputSwitchesOnAndOff()
         {
             using (Line line = new Line("1:S1608"))
             {
@@ -514,7 +514,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J13_AnalogInputsInVoltageAndCurrentMode()
+        public void AnalogInputsInVoltageAndCurrentMode()
         {
             using (Line line = new Line("2:S2822"))
             {
@@ -538,7 +538,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J14_RestartIsConfirmedAndEchoed()
+        public void RestartIsConfirmedAndEchoed()
         {
             using (Line line = new Line("1:S1608"))
             {
@@ -560,7 +560,7 @@ namespace R_IO.Tests
         }
 
         [Fact]
-        public void J14_RestartRefusedOrAbandoned()
+        public void RestartRefusedOrAbandoned()
         {
             using (Line line = new Line())
             {
