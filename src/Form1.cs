@@ -373,7 +373,6 @@ namespace R_IO
              
              foreach (OvalShape x in shapeContainer1.Shapes)
              {
-                 result=0;
                  // "ovalShape12" has its first 'e' at index 8, so this yields 12.
                  result = int.Parse(x.Name.Substring((x.Name.IndexOf('e') + 1), (x.Name.Length) - (x.Name.IndexOf('e') + 1)));
                  if (result <= rioEnt) x.Visible = true;
@@ -412,7 +411,6 @@ namespace R_IO
             }
             foreach (OvalShape x in shapeContainer2.Shapes)
             {
-                result = 0;
                 result = int.Parse(x.Name.Substring((x.Name.IndexOf('e') + 1), (x.Name.Length) - (x.Name.IndexOf('e') + 1)));
                 // Output ovals are numbered 25-32, so output n is ovalShape(n+24). With 8 outputs,
                 // ovals up to 32 are shown.
@@ -624,7 +622,7 @@ namespace R_IO
                 {
                     // "checkBox" is 8 characters long, so the number starts at index 8. checkBox25
                     // lands in check[24], which is why the array has 25 slots.
-                    pos = int.Parse(((CheckBox)x).Name.Substring(8));
+                    pos = int.Parse(x.Name.Substring(8));
                     check[pos - 1] = (CheckBox)x;
                 }
             }
@@ -655,14 +653,14 @@ namespace R_IO
 
 
         // Delegate
-        private delegate void UpdateContator();
+        private delegate void UpdateContador();
 
         //Atualiza campos de contador de entrada
         private void AtualizaContadores()
         {
             if (InvokeRequired)
             {
-                Invoke(new UpdateContator(AtualizaContadores));
+                Invoke(new UpdateContador(AtualizaContadores));
                 return;
             }
             foreach (Control x in tabEntradas.Controls)
@@ -711,7 +709,7 @@ namespace R_IO
             }
         }
 
-        #region Codigo Codigo do botão saídas+Threading 
+        #region Codigo do botão saídas+Threading 
 
         private void btSaidas_Click(object sender, EventArgs e)
         {
@@ -754,7 +752,7 @@ namespace R_IO
         }       
         #endregion
 
-        #region Codigo Codigo do botão entradas+Threading 
+        #region Codigo do botão entradas+Threading 
         
         private void btEntrada_Click(object sender, EventArgs e)                                    
         {
@@ -775,8 +773,7 @@ namespace R_IO
             //espera o fim do scan para escrever configuração
             while (!scanned) ;
 
-            int valor=0;
-            valor= AtualizatBoxCountEnabled();
+            int valor = AtualizaBoxCountEnabled();
 
             //Realiza Escrita
             int okconf1 = modbus.WriteSingleRegister(rioSlaveID, 1003, (ushort)valor); //escreve a config dos contadores
@@ -791,7 +788,7 @@ namespace R_IO
         }
         #endregion
 
-        #region Codigo Codigo TextBox Contadores+Threading 
+        #region Codigo TextBox Contadores+Threading 
 
         private void tboxEnt_DoubleClick(object sender, EventArgs e)
         {
@@ -808,14 +805,13 @@ namespace R_IO
         {
             if (modbus.SerialModbusIsOpen())
             {
-                int add = 0;
                 TextBox boxSender = (TextBox)sender;
                 string entrada = InputBox("Digite o valor desejado:", "Alterar Contagem", boxSender.Text);
                 int posicao = int.Parse(boxSender.Name.Substring(boxSender.Name.LastIndexOf("t") + 1));
                 // Each counter takes two registers. tboxEnt5 maps to 2000 + 4*2 = 2008, with the
                 // high word at 2008 and the low word at 2009. For example, 70000 is written as 1,
                 // then 4464.
-                add = 2000 + (((posicao - 1) << 1)); //calcula endereço somando 2000 + posição * 2. 2000 é endereço padrão de entradas contadoras 
+                int add = 2000 + (((posicao - 1) << 1)); //calcula endereço somando 2000 + posição * 2. 2000 é endereço padrão de entradas contadoras 
                 // An empty reply from the dialog keeps the value currently shown.
                 if (entrada == "") entrada = boxSender.Text;
                 ulong contador;
@@ -1008,14 +1004,14 @@ namespace R_IO
                     waitscan.Start();
                     Application.DoEvents();
                     // Called on the UI thread here. Its Invoke calls then run inline.
-                    AtualizatBoxCountEnabled();
+                    AtualizaBoxCountEnabled();
                 }
                 if (tabControl.SelectedTab == tabConfig) telaConfigVisible();
 
             }  
         }
 
-        #region Codigo Codigo do botão entradas + Threading
+        #region Codigo do botão entradas + Threading
 
         private void ScanConfigCont()
         {
@@ -1066,7 +1062,7 @@ namespace R_IO
             stSearch.Image = null;
             stSearch.Text = "";
         }
-        #region Codigo Codigo do botão resetar + Threading
+        #region Codigo do botão resetar + Threading
 
         private void btReset_Click(object sender, EventArgs e)
         {
@@ -1229,9 +1225,8 @@ namespace R_IO
                         // + (id-1)*2. checkBox25's text never contains "Contador".
                         if (cb.Text.Contains("Contador"))
                         {
-                            int add = 0;
                             int id = int.Parse(cb.Name.Substring(cb.Name.IndexOf("x") + 1));
-                            add = 2000 + (((id - 1) << 1)); //calcula endereço somando 2000 + posição * 2. 2000 é endereço padrão de entradas contadoras     
+                            int add = 2000 + (((id - 1) << 1)); //calcula endereço somando 2000 + posição * 2. 2000 é endereço padrão de entradas contadoras     
                             modbus.WriteSingleRegister(rioSlaveID, (ushort)add, 0); 
                             modbus.WriteSingleRegister(rioSlaveID, (ushort)(add+1), 0); 
                         }
@@ -1241,7 +1236,7 @@ namespace R_IO
             }
         }
 
-        private int AtualizatBoxCountEnabled()
+        private int AtualizaBoxCountEnabled()
         {
             int result=0;
             int[] conta = new int[24];
