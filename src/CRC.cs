@@ -15,7 +15,7 @@ namespace R_IO
 
 		    foreach (byte b in bytes)
 		    {
-			    crc ^= (ushort)b;
+			    crc ^= b;
 
 			    for (int i = 0; i < 8; ++i)
 			    {

@@ -78,9 +78,7 @@ namespace R_IO
 
         public bool SerialModbusIsOpen()
         {
-            bool status = false;
-            if (port.IsOpen == true) status = true;
-            return status;
+            return port.IsOpen;
         }
 
         /// <summary>
