@@ -778,12 +778,12 @@ namespace R_IO
             //Realiza Escrita
             int okconf1 = modbus.WriteSingleRegister(rioSlaveID, 1003, (ushort)valor); //escreve a config dos contadores
             int okconf2 = modbus.WriteSingleRegister(rioSlaveID, 1004, (ushort)(valor>>16)); //escreve a config dos contadores
+            if (okconf1 > 0 && okconf2>0) MessageBox.Show("Configurações atualizadas");
+            else MessageBox.Show("Timeout!", "Erro");
             this.Invoke((EventHandler)((object f, EventArgs g) =>
             {
             Restart_Scan();
             }));
-            if (okconf1 > 0 && okconf2>0) MessageBox.Show("Configurações atualizadas");
-            else MessageBox.Show("Timeout!", "Erro");
 
         }
         #endregion
