@@ -44,8 +44,8 @@ namespace R_IO
 
         #region Construtor
         /// <summary>
-        /// The timer runs on the UI thread, so its Tick can only fire while Read is pumping
-        /// messages through Application.DoEvents.
+        /// The timer ticks on the thread that sends the request, and only while Read is pumping
+        /// that thread's messages through Application.DoEvents.
         /// </summary>
         public Modbus(ushort timeout)
         {
@@ -231,6 +231,9 @@ namespace R_IO
         /// </summary>
         private int Response(byte function)
         {
+            // A WinForms timer ticks on the thread that starts it, and under Mono only if that
+            // thread already has a message queue; DoEvents gives a worker thread one.
+            Application.DoEvents();
             timerOut.Start();
 
             sbyte errorValue;

@@ -112,18 +112,18 @@ namespace R_IO.Tests
         }
 
         /// <summary>
-        /// Acts while the unit is held still for a second, as one slow to answer, and hands back
-        /// the search status from then. A poll sent while the action waits on the bus would time
-        /// out there.
+        /// Acts while the unit is held still for 100 ms, as one slow to answer but within the
+        /// 200 ms that Form1 gives Modbus, and hands back the search status soon after. A poll
+        /// sent while the action waits on the bus would time out there.
         /// </summary>
         private static string StatusWithASlowUnit(Form form, Line line, Action action)
         {
             line.Pause();
             action();
-            Ui.Wait(1000);
-            string status = Status(form, "stSearch");
+            Ui.Wait(100);
             line.Resume();
-            return status;
+            Ui.Wait(300);
+            return Status(form, "stSearch");
         }
 
         private static void Pulse(Line line, string input)
@@ -426,9 +426,16 @@ namespace R_IO.Tests
                         // Opening the tab again reads the unit's choice back.
                         Find<CheckBox>(form, "checkBox4").Checked = false;
                         SelectTab(form, "tabSaidas");
-                        Assert.NotEqual("Timeout!", StatusWithASlowUnit(form, line, () => SelectTab(form, "tabEntradas")));
+                        Assert.NotEqual("Timeout!", StatusWithASlowUnit(form, line, () => Find<TabControl>(form, "tabControl").SelectedTab = Find<TabPage>(form, "tabEntradas")));
                         Assert.True(Ui.Until(() => Find<CheckBox>(form, "checkBox4").Checked));
                         Assert.False(Find<CheckBox>(form, "checkBox5").Checked);
+
+                        // A write that the unit never answers ends in a timeout, not in a wait, and
+                        // the scan comes back.
+                        Find<CheckBox>(form, "checkBox5").Checked = true;
+                        line.Pause();
+                        Assert.Equal("Timeout!", MessageAfter(() => Click(form, "btAtualizaEntrada")));
+                        Assert.True(Ui.Until(() => Status(form, "stSearch") == "Timeout!"));
                     }
                 });
             }
