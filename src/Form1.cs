@@ -806,7 +806,9 @@ namespace R_IO
             if (modbus.SerialModbusIsOpen())
             {
                 TextBox boxSender = (TextBox)sender;
-                string entrada = InputBox("Digite o valor desejado:", "Alterar Contagem", boxSender.Text);
+                // The dialog is shown on the window's thread: under Mono, a text box's caret on a
+                // second thread races the window's painting.
+                string entrada = (string)this.Invoke(new Func<string>(() => InputBox("Digite o valor desejado:", "Alterar Contagem", boxSender.Text)));
                 int posicao = int.Parse(boxSender.Name.Substring(boxSender.Name.LastIndexOf("t") + 1));
                 // Each counter takes two registers. tboxEnt5 maps to 2000 + 4*2 = 2008, with the
                 // high word at 2008 and the low word at 2009. For example, 70000 is written as 1,

@@ -476,7 +476,9 @@ namespace R_IO.Tests
                         MethodInfo doubleClick = typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
                         Action<string, string> answer = (typed, button) =>
                         {
-                            using (Answer input = new Answer(f => f is InputBoxDialog, f =>
+                            // The dialog opens on the window's thread: under Mono, a text box's caret
+                            // on a second thread races the window's painting.
+                            using (Answer input = new Answer(f => f is InputBoxDialog && !f.InvokeRequired, f =>
                             {
                                 Ui.Find<TextBox>(f, "boxResposta").Text = typed;
                                 Ui.Find<Button>(f, button).PerformClick();
